@@ -123,6 +123,9 @@ namespace cable
 		{
 			this.components = null;
 			this.InitializeComponent();
+			this.ContextMenuStrip = new ContextMenuStrip();
+			this.ContextMenuStrip.Items.Add("中文", null, new EventHandler(this.chg_lang_chs));
+			this.ContextMenuStrip.Items.Add("English", null, new EventHandler(this.chg_lang_eng));
 		}
 
 		public void setMainForm(MainForm m)
