@@ -406,6 +406,7 @@ namespace cable
 			{
 				this.freq_aes.Enabled = true;
 				this.addr_aes.Enabled = true;
+				this.as_aes.Enabled = true;
 				this.AES_cmp.Visible = true;
 				this.bit2aes_group.Visible = true;
 				// Each group is moved to bit2bin_group's position so that whichever group is shown
