@@ -103,11 +103,14 @@ namespace cable
 								{
 									if (rep.IsMatch(splittxt[1].Trim()))
 									{
-										// Dictionary.Add throws on a repeated name, so each model
-										// may appear only once across both sections.
-										hashText.Add(splittxt[0].Trim().ToString(), splittxt[2].Trim().ToString());
+										// A repeated name, in either section, keeps its last ID.
+										hashText[splittxt[0].Trim().ToString()] = splittxt[2].Trim().ToString();
 									}
 									text = input.ReadLine();
+									if (text != null && (text.Contains(sealion) || text.Contains(seal)))
+									{
+										text = input.ReadLine();
+									}
 								}
 							}
 						}
@@ -232,7 +235,7 @@ namespace cable
 			this.comboBox1.SelectedIndex = 0;
 			this._model.Items.Clear();
 			this.hashText_Modelsvf = Get_DeviceModelEnum();
-			if (this.hashText_Modelsvf == null)
+			if (this.hashText_Modelsvf == null || this.hashText_Modelsvf.Count == 0)
 			{
 				// The placeholder "null" has no entry in the dictionary, so _ID stays empty.
 				this._model.Items.Add("null");
@@ -417,7 +420,7 @@ namespace cable
 			if (this.comboBox1.SelectedIndex == 2)
 			{
 				// The .xfb(aes) output is pinned to 2.09M, 3byte and x1, and these fields are
-				// locked. Compression is hidden because this path does not read AES_cmp.
+				// locked. Compression is hidden and cleared, so this path sends no --compress.
 				this.freq_aes.Text = "2.09M";
 				this.freq_aes.Enabled = false;
 				this.addr_aes.Text = "3byte";
@@ -425,6 +428,7 @@ namespace cable
 				this.as_aes.Text = "x1";
 				this.as_aes.Enabled = false;
 				this.AES_cmp.Visible = false;
+				this.AES_cmp.Checked = false;
 				this.bit2aes_group.Visible = true;
 				this.bit2aes_group.Location = new Point(this.bit2bin_group.Location.X, this.bit2bin_group.Location.Y);
 				return;

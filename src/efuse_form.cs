@@ -93,6 +93,10 @@ namespace cable
 			{
 	      	  this.AES_key.Enabled  = this.Enabled;
 			}
+			else
+			{
+				this.AES_key.Enabled = false;
+			}
 		}
 		
 		void DownloadClick(object sender, EventArgs e)

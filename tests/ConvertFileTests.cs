@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -60,6 +61,7 @@ namespace cable.Tests
 			this.window.comboBox1.SelectedIndex = 1;
 			this.window.freq_aes.SelectedItem = "89.13M";
 			this.window.as_aes.SelectedItem = "x2";
+			find<CheckBox>(this.window, "AES_cmp").Checked = true;
 			this.window.comboBox1.SelectedIndex = 2;
 			Assert.False(this.window.freq_aes.Enabled || this.window.as_aes.Enabled || this.window.addr_aes.Enabled);
 			find<TextBox>(this.window, "aes_enc_key").Text = new string('7', 32);
@@ -116,9 +118,11 @@ namespace cable.Tests
 			string shipped = File.ReadAllText(config);
 			try
 			{
-				File.WriteAllText(config, "Skipped = 1\n[sealion]\nA = 10\nB=20\nC = 30 40\nD : 50\nE == 60\n\n[seal]\nF = 70\n[other]\nG = 80\n");
+				File.WriteAllText(config, "Skipped = 1\n[sealion]\nA = 10\nB=20\nC = 30 40\nD : 50\nE == 60\n[seal]\nF = 70\n\n[sealion]\nH = 90\n[other]\nG = 80\n");
 				Dictionary<string, string> models = ConvertFile.Get_DeviceModelEnum();
-				Assert.Equal(new Dictionary<string, string> { { "A", "10" }, { "E", "60" }, { "F", "70" } }, models);
+				Assert.Equal(new Dictionary<string, string> { { "A", "10" }, { "E", "60" }, { "F", "70" }, { "H", "90" } }, models);
+				File.WriteAllText(config, "[other]\nG = 80\n");
+				Assert.Equal(new object[] { "null" }, this.open<ConvertFile>(0)._model.Items.Cast<object>());
 				File.Delete(config);
 				Assert.Null(ConvertFile.Get_DeviceModelEnum());
 			}
