@@ -73,8 +73,7 @@ namespace cable
 				string sealion = "[sealion]";
 				string seal = "[seal]";
 				Dictionary<string,string> hashText = new Dictionary<string,string>();
-				string pattern = "=";
-				System.Text.RegularExpressions.Regex rep = new System.Text.RegularExpressions.Regex(pattern);
+				Regex rep = new Regex("=");
 				while (input.Peek() != -1)
 				{
 					string text = input.ReadLine();
@@ -104,7 +103,7 @@ namespace cable
 									if (rep.IsMatch(splittxt[1].Trim()))
 									{
 										// A repeated name, in either section, keeps its last ID.
-										hashText[splittxt[0].Trim().ToString()] = splittxt[2].Trim().ToString();
+										hashText[splittxt[0].Trim()] = splittxt[2].Trim();
 									}
 									text = input.ReadLine();
 									if (text != null && (text.Contains(sealion) || text.Contains(seal)))
@@ -187,7 +186,7 @@ namespace cable
 			// the previous ID in place.
 			if (this.hashText_Modelsvf != null && this.hashText_Modelsvf.ContainsKey(this._model.Text))
 			{
-				this._ID.Text = this.hashText_Modelsvf[this._model.Text].ToString();
+				this._ID.Text = this.hashText_Modelsvf[this._model.Text];
 			}
 		}
 
