@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -401,7 +400,6 @@ namespace cable
 			if (this.comboBox1.SelectedIndex == 0)
 			{
 				this.bit2bin_group.Visible = true;
-				this.bit2bin_group.Location = new Point(this.bit2bin_group.Location.X, this.bit2bin_group.Location.Y);
 				return;
 			}
 			if (this.comboBox1.SelectedIndex == 1)
@@ -413,7 +411,7 @@ namespace cable
 				this.bit2aes_group.Visible = true;
 				// Each group is moved to bit2bin_group's position so that whichever group is shown
 				// occupies the same slot.
-				this.bit2aes_group.Location = new Point(this.bit2bin_group.Location.X, this.bit2bin_group.Location.Y);
+				this.bit2aes_group.Location = this.bit2bin_group.Location;
 				return;
 			}
 			if (this.comboBox1.SelectedIndex == 2)
@@ -429,19 +427,18 @@ namespace cable
 				this.AES_cmp.Visible = false;
 				this.AES_cmp.Checked = false;
 				this.bit2aes_group.Visible = true;
-				this.bit2aes_group.Location = new Point(this.bit2bin_group.Location.X, this.bit2bin_group.Location.Y);
+				this.bit2aes_group.Location = this.bit2bin_group.Location;
 				return;
 			}
 			if (this.comboBox1.SelectedIndex == 3)
 			{
 				this.group_Bit2BurstAndSvf.Visible = true;
-				this.group_Bit2BurstAndSvf.Location = new Point(this.bit2bin_group.Location.X, this.bit2bin_group.Location.Y);
+				this.group_Bit2BurstAndSvf.Location = this.bit2bin_group.Location;
 				return;
 			}
 			// Any other index, such as -1 after the items are cleared, falls back to the .bin
 			// view. Setting index 0 here re-enters this handler.
 			this.bit2bin_group.Visible = true;
-			this.bit2bin_group.Location = new Point(this.bit2bin_group.Location.X, this.bit2bin_group.Location.Y);
 			this.comboBox1.SelectedIndex = 0;
 		}
 
