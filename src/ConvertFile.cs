@@ -355,35 +355,35 @@ namespace cable
 		private void Button4Click(object sender, EventArgs e)
 		{
 			string filename = this.sealion_bit.Text;
-			string outmodel;
+			string outmode;
 			// Maps the two checkboxes to the --out value: both checked gives "All", only burst
 			// gives "burst", only .svf gives "normal", and neither gives "none". The command still
 			// runs when neither is checked.
 			if (this._svf.Checked && this._burstsvf.Checked)
 			{
-				outmodel = "All";
+				outmode = "All";
 			}
 			else
 			{
 				if (this._burstsvf.Checked)
 				{
-					outmodel = "burst";
+					outmode = "burst";
 				}
 				else
 				{
 					if (this._svf.Checked)
 					{
-						outmodel = "normal";
+						outmode = "normal";
 					}
 					else
 					{
-						outmodel = "none";
+						outmode = "none";
 					}
 				}
 			}
 			if (this.mf.Get_filetype(filename) == "bit")
 			{
-				this.mf.RunCommand("--CovertFile \"" + filename + "\" --bit2BurstAndsvf "+ this._ID.Text +" --model " + this._model.Text + " --out " + outmodel);
+				this.mf.RunCommand("--CovertFile \"" + filename + "\" --bit2BurstAndsvf "+ this._ID.Text +" --model " + this._model.Text + " --out " + outmode);
 			}
 			else
 			{

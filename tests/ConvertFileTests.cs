@@ -76,7 +76,7 @@ namespace cable.Tests
 		[InlineData(false, true, "burst", new string[] { "_burst.svf" })]
 		[InlineData(true, false, "normal", new string[] { ".svf" })]
 		[InlineData(false, false, "none", new string[0])]
-		public void BitToSvfWritesWhatTheBoxesAskFor(bool svf, bool burst, string outmodel, string[] extensions)
+		public void BitToSvfWritesWhatTheBoxesAskFor(bool svf, bool burst, string outmode, string[] extensions)
 		{
 			this.window.comboBox1.SelectedIndex = 3;
 			Assert.Equal("Seal30K", this.window._model.Text);
@@ -85,7 +85,7 @@ namespace cable.Tests
 			this.click("button4");
 			foreach (string extension in extensions)
 			{
-				this.assertWritten(extension, "--bit2BurstAndsvf 00000000 --model Seal30K --out " + outmodel + "\n");
+				this.assertWritten(extension, "--bit2BurstAndsvf 00000000 --model Seal30K --out " + outmode + "\n");
 			}
 			Assert.Equal(1 + extensions.Length, Directory.GetFiles(this.folder).Length);
 		}

@@ -39,12 +39,12 @@ namespace cablecmd
 			List<string> outputs = new List<string>();
 			if (options.ContainsKey("--bit2BurstAndsvf"))
 			{
-				string outmodel = options.ContainsKey("--out") ? options["--out"] : "";
-				if (outmodel == "All" || outmodel == "normal")
+				string outmode = options.ContainsKey("--out") ? options["--out"] : "";
+				if (outmode == "All" || outmode == "normal")
 				{
 					outputs.Add(stem + ".svf");
 				}
-				if (outmodel == "All" || outmodel == "burst")
+				if (outmode == "All" || outmode == "burst")
 				{
 					outputs.Add(stem + "_burst.svf");
 				}
